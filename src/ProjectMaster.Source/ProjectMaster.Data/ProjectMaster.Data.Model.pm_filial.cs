@@ -6,8 +6,8 @@ namespace ProjectMaster.Data
     #region pm_filial
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ProjectMaster.Data.Model", Name="pm_filial")]
-    public class pm_filial : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ProjectMaster.Data.Model", Name="pm_filial")]
+    public class pm_filial : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -42,7 +42,7 @@ namespace ProjectMaster.Data
         #region Primitive Properties
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 id_filial
         {
             get
@@ -54,7 +54,7 @@ namespace ProjectMaster.Data
                 if (_id_filial != value)
                 {
                     ReportPropertyChanging("id_filial");
-                    _id_filial = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id_filial = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id_filial");
                 }
             }
@@ -62,7 +62,7 @@ namespace ProjectMaster.Data
         private global::System.Int64 _id_filial;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int64 id_empresa
         {
             get
@@ -72,14 +72,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("id_empresa");
-                _id_empresa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _id_empresa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("id_empresa");
             }
         }
         private global::System.Int64 _id_empresa;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int64> id_fiscal_cnae_pri
         {
             get
@@ -89,14 +89,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("id_fiscal_cnae_pri");
-                _id_fiscal_cnae_pri = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _id_fiscal_cnae_pri = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("id_fiscal_cnae_pri");
             }
         }
         private Nullable<global::System.Int64> _id_fiscal_cnae_pri;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int64> id_fiscal_cnae_sec
         {
             get
@@ -106,14 +106,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("id_fiscal_cnae_sec");
-                _id_fiscal_cnae_sec = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _id_fiscal_cnae_sec = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("id_fiscal_cnae_sec");
             }
         }
         private Nullable<global::System.Int64> _id_fiscal_cnae_sec;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String apelido
         {
             get
@@ -123,14 +123,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("apelido");
-                _apelido = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _apelido = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("apelido");
             }
         }
         private global::System.String _apelido;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime data_cadastro
         {
             get
@@ -140,14 +140,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("data_cadastro");
-                _data_cadastro = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _data_cadastro = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("data_cadastro");
             }
         }
         private global::System.DateTime _data_cadastro;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String tipo_pessoa
         {
             get
@@ -157,14 +157,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("tipo_pessoa");
-                _tipo_pessoa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _tipo_pessoa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("tipo_pessoa");
             }
         }
         private global::System.String _tipo_pessoa;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> crt
         {
             get
@@ -174,14 +174,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("crt");
-                _crt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _crt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("crt");
             }
         }
         private Nullable<global::System.Int32> _crt;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String razao_social
         {
             get
@@ -191,14 +191,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("razao_social");
-                _razao_social = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _razao_social = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("razao_social");
             }
         }
         private global::System.String _razao_social;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String nome_fantasia
         {
             get
@@ -208,14 +208,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("nome_fantasia");
-                _nome_fantasia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _nome_fantasia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("nome_fantasia");
             }
         }
         private global::System.String _nome_fantasia;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String cnpj
         {
             get
@@ -225,14 +225,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("cnpj");
-                _cnpj = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _cnpj = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("cnpj");
             }
         }
         private global::System.String _cnpj;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String i_estadual
         {
             get
@@ -242,14 +242,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("i_estadual");
-                _i_estadual = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _i_estadual = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("i_estadual");
             }
         }
         private global::System.String _i_estadual;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String i_municipal
         {
             get
@@ -259,14 +259,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("i_municipal");
-                _i_municipal = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _i_municipal = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("i_municipal");
             }
         }
         private global::System.String _i_municipal;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String telefone
         {
             get
@@ -276,14 +276,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("telefone");
-                _telefone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _telefone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("telefone");
             }
         }
         private global::System.String _telefone;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String fax
         {
             get
@@ -293,14 +293,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("fax");
-                _fax = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _fax = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("fax");
             }
         }
         private global::System.String _fax;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String email
         {
             get
@@ -310,14 +310,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("email");
-                _email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("email");
             }
         }
         private global::System.String _email;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean excluido
         {
             get
@@ -327,7 +327,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("excluido");
-                _excluido = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _excluido = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("excluido");
             }
         }
@@ -339,31 +339,31 @@ namespace ProjectMaster.Data
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "FK_pm_filial_pm_empresa", "pm_empresa")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "FK_pm_filial_pm_empresa", "pm_empresa")]
         public pm_empresa pm_empresa
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_empresa>("ProjectMaster.Data.Model.FK_pm_filial_pm_empresa", "pm_empresa").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_empresa>("ProjectMaster.Data.Model.FK_pm_filial_pm_empresa", "pm_empresa").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_empresa>("ProjectMaster.Data.Model.FK_pm_filial_pm_empresa", "pm_empresa").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_empresa>("ProjectMaster.Data.Model.FK_pm_filial_pm_empresa", "pm_empresa").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<pm_empresa> pm_empresaReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<pm_empresa> pm_empresaReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_empresa>("ProjectMaster.Data.Model.FK_pm_filial_pm_empresa", "pm_empresa");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_empresa>("ProjectMaster.Data.Model.FK_pm_filial_pm_empresa", "pm_empresa");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<pm_empresa>("ProjectMaster.Data.Model.FK_pm_filial_pm_empresa", "pm_empresa", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<pm_empresa>("ProjectMaster.Data.Model.FK_pm_filial_pm_empresa", "pm_empresa", value);
                 }
             }
         }
@@ -371,18 +371,18 @@ namespace ProjectMaster.Data
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "pm_usuario_filial", "pm_usuario")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<pm_usuario> pm_usuario
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "pm_usuario_filial", "pm_usuario")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<pm_usuario> pm_usuario
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<pm_usuario>("ProjectMaster.Data.Model.pm_usuario_filial", "pm_usuario");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<pm_usuario>("ProjectMaster.Data.Model.pm_usuario_filial", "pm_usuario");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<pm_usuario>("ProjectMaster.Data.Model.pm_usuario_filial", "pm_usuario", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<pm_usuario>("ProjectMaster.Data.Model.pm_usuario_filial", "pm_usuario", value);
                 }
             }
         }

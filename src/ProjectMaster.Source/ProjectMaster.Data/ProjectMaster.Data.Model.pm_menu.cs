@@ -6,8 +6,8 @@ namespace ProjectMaster.Data
     #region pm_menu
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ProjectMaster.Data.Model", Name="pm_menu")]
-    public class pm_menu : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ProjectMaster.Data.Model", Name="pm_menu")]
+    public class pm_menu : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -32,7 +32,7 @@ namespace ProjectMaster.Data
         #region Primitive Properties
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 id_menu
         {
             get
@@ -44,7 +44,7 @@ namespace ProjectMaster.Data
                 if (_id_menu != value)
                 {
                     ReportPropertyChanging("id_menu");
-                    _id_menu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id_menu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id_menu");
                 }
             }
@@ -52,7 +52,7 @@ namespace ProjectMaster.Data
         private global::System.Int64 _id_menu;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int64> id_menu_pai
         {
             get
@@ -62,14 +62,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("id_menu_pai");
-                _id_menu_pai = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _id_menu_pai = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("id_menu_pai");
             }
         }
         private Nullable<global::System.Int64> _id_menu_pai;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String nome
         {
             get
@@ -79,14 +79,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("nome");
-                _nome = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _nome = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("nome");
             }
         }
         private global::System.String _nome;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String texto
         {
             get
@@ -96,14 +96,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("texto");
-                _texto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _texto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("texto");
             }
         }
         private global::System.String _texto;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String area_name
         {
             get
@@ -113,14 +113,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("area_name");
-                _area_name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _area_name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("area_name");
             }
         }
         private global::System.String _area_name;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String controller_name
         {
             get
@@ -130,14 +130,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("controller_name");
-                _controller_name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _controller_name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("controller_name");
             }
         }
         private global::System.String _controller_name;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String action_name
         {
             get
@@ -147,14 +147,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("action_name");
-                _action_name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _action_name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("action_name");
             }
         }
         private global::System.String _action_name;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 ordem
         {
             get
@@ -164,14 +164,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("ordem");
-                _ordem = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ordem = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ordem");
             }
         }
         private global::System.Int32 _ordem;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String descricao
         {
             get
@@ -181,7 +181,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("descricao");
-                _descricao = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _descricao = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("descricao");
             }
         }
@@ -191,90 +191,90 @@ namespace ProjectMaster.Data
         #region Navigation Properties
     
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "FK_pm_menu_detalhe_pm_menu", "pm_menu_detalhe")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "FK_pm_menu_detalhe_pm_menu", "pm_menu_detalhe")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<pm_menu_detalhe> pm_menu_detalhe
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<pm_menu_detalhe> pm_menu_detalhe
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<pm_menu_detalhe>("ProjectMaster.Data.Model.FK_pm_menu_detalhe_pm_menu", "pm_menu_detalhe");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<pm_menu_detalhe>("ProjectMaster.Data.Model.FK_pm_menu_detalhe_pm_menu", "pm_menu_detalhe");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<pm_menu_detalhe>("ProjectMaster.Data.Model.FK_pm_menu_detalhe_pm_menu", "pm_menu_detalhe", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<pm_menu_detalhe>("ProjectMaster.Data.Model.FK_pm_menu_detalhe_pm_menu", "pm_menu_detalhe", value);
                 }
             }
         }
     
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "FK_pm_menu_pm_menu", "pm_menu1")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "FK_pm_menu_pm_menu", "pm_menu1")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<pm_menu> pm_menu1
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<pm_menu> pm_menu1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<pm_menu>("ProjectMaster.Data.Model.FK_pm_menu_pm_menu", "pm_menu1");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<pm_menu>("ProjectMaster.Data.Model.FK_pm_menu_pm_menu", "pm_menu1");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<pm_menu>("ProjectMaster.Data.Model.FK_pm_menu_pm_menu", "pm_menu1", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<pm_menu>("ProjectMaster.Data.Model.FK_pm_menu_pm_menu", "pm_menu1", value);
                 }
             }
         }
     
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "FK_pm_menu_pm_menu", "pm_menu")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "FK_pm_menu_pm_menu", "pm_menu")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public pm_menu pm_menu2
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_menu>("ProjectMaster.Data.Model.FK_pm_menu_pm_menu", "pm_menu").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_menu>("ProjectMaster.Data.Model.FK_pm_menu_pm_menu", "pm_menu").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_menu>("ProjectMaster.Data.Model.FK_pm_menu_pm_menu", "pm_menu").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_menu>("ProjectMaster.Data.Model.FK_pm_menu_pm_menu", "pm_menu").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<pm_menu> pm_menu2Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<pm_menu> pm_menu2Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_menu>("ProjectMaster.Data.Model.FK_pm_menu_pm_menu", "pm_menu");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_menu>("ProjectMaster.Data.Model.FK_pm_menu_pm_menu", "pm_menu");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<pm_menu>("ProjectMaster.Data.Model.FK_pm_menu_pm_menu", "pm_menu", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<pm_menu>("ProjectMaster.Data.Model.FK_pm_menu_pm_menu", "pm_menu", value);
                 }
             }
         }
     
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "pm_menu_permissao", "pm_usuario")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "pm_menu_permissao", "pm_usuario")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<pm_usuario> pm_usuario
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<pm_usuario> pm_usuario
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<pm_usuario>("ProjectMaster.Data.Model.pm_menu_permissao", "pm_usuario");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<pm_usuario>("ProjectMaster.Data.Model.pm_menu_permissao", "pm_usuario");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<pm_usuario>("ProjectMaster.Data.Model.pm_menu_permissao", "pm_usuario", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<pm_usuario>("ProjectMaster.Data.Model.pm_menu_permissao", "pm_usuario", value);
                 }
             }
         }

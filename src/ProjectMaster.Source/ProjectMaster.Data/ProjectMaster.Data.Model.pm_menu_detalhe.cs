@@ -4,8 +4,8 @@ namespace ProjectMaster.Data
     #region pm_menu_detalhe
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ProjectMaster.Data.Model", Name="pm_menu_detalhe")]
-    public class pm_menu_detalhe : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ProjectMaster.Data.Model", Name="pm_menu_detalhe")]
+    public class pm_menu_detalhe : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -28,7 +28,7 @@ namespace ProjectMaster.Data
         #region Primitive Properties
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 id_menu_detalhe
         {
             get
@@ -40,7 +40,7 @@ namespace ProjectMaster.Data
                 if (_id_menu_detalhe != value)
                 {
                     ReportPropertyChanging("id_menu_detalhe");
-                    _id_menu_detalhe = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id_menu_detalhe = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id_menu_detalhe");
                 }
             }
@@ -48,7 +48,7 @@ namespace ProjectMaster.Data
         private global::System.Int64 _id_menu_detalhe;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int64 id_menu
         {
             get
@@ -58,14 +58,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("id_menu");
-                _id_menu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _id_menu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("id_menu");
             }
         }
         private global::System.Int64 _id_menu;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String nome
         {
             get
@@ -75,14 +75,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("nome");
-                _nome = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _nome = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("nome");
             }
         }
         private global::System.String _nome;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String descricao
         {
             get
@@ -92,7 +92,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("descricao");
-                _descricao = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _descricao = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("descricao");
             }
         }
@@ -104,50 +104,50 @@ namespace ProjectMaster.Data
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "FK_pm_menu_detalhe_pm_menu", "pm_menu")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "FK_pm_menu_detalhe_pm_menu", "pm_menu")]
         public pm_menu pm_menu
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_menu>("ProjectMaster.Data.Model.FK_pm_menu_detalhe_pm_menu", "pm_menu").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_menu>("ProjectMaster.Data.Model.FK_pm_menu_detalhe_pm_menu", "pm_menu").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_menu>("ProjectMaster.Data.Model.FK_pm_menu_detalhe_pm_menu", "pm_menu").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_menu>("ProjectMaster.Data.Model.FK_pm_menu_detalhe_pm_menu", "pm_menu").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<pm_menu> pm_menuReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<pm_menu> pm_menuReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_menu>("ProjectMaster.Data.Model.FK_pm_menu_detalhe_pm_menu", "pm_menu");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_menu>("ProjectMaster.Data.Model.FK_pm_menu_detalhe_pm_menu", "pm_menu");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<pm_menu>("ProjectMaster.Data.Model.FK_pm_menu_detalhe_pm_menu", "pm_menu", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<pm_menu>("ProjectMaster.Data.Model.FK_pm_menu_detalhe_pm_menu", "pm_menu", value);
                 }
             }
         }
     
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "pm_menu_detalhe_permissao", "pm_usuario")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "pm_menu_detalhe_permissao", "pm_usuario")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<pm_usuario> pm_usuario
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<pm_usuario> pm_usuario
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<pm_usuario>("ProjectMaster.Data.Model.pm_menu_detalhe_permissao", "pm_usuario");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<pm_usuario>("ProjectMaster.Data.Model.pm_menu_detalhe_permissao", "pm_usuario");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<pm_usuario>("ProjectMaster.Data.Model.pm_menu_detalhe_permissao", "pm_usuario", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<pm_usuario>("ProjectMaster.Data.Model.pm_menu_detalhe_permissao", "pm_usuario", value);
                 }
             }
         }

@@ -4,8 +4,8 @@ namespace ProjectMaster.Data
     #region pm_modalidade_bc_icms
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ProjectMaster.Data.Model", Name="pm_modalidade_bc_icms")]
-    public class pm_modalidade_bc_icms : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ProjectMaster.Data.Model", Name="pm_modalidade_bc_icms")]
+    public class pm_modalidade_bc_icms : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -28,7 +28,7 @@ namespace ProjectMaster.Data
         #region Primitive Properties
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 modbc
         {
             get
@@ -40,7 +40,7 @@ namespace ProjectMaster.Data
                 if (_modbc != value)
                 {
                     ReportPropertyChanging("modbc");
-                    _modbc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _modbc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("modbc");
                 }
             }
@@ -48,7 +48,7 @@ namespace ProjectMaster.Data
         private global::System.Int64 _modbc;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String valor
         {
             get
@@ -58,14 +58,14 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("valor");
-                _valor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _valor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("valor");
             }
         }
         private global::System.String _valor;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String ds_descricao
         {
             get
@@ -75,7 +75,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("ds_descricao");
-                _ds_descricao = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ds_descricao = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ds_descricao");
             }
         }
@@ -87,18 +87,18 @@ namespace ProjectMaster.Data
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "FK_pm_produto_pm_modalidade_bc_icms", "pm_produto")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<pm_produto> pm_produto
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "FK_pm_produto_pm_modalidade_bc_icms", "pm_produto")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<pm_produto> pm_produto
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<pm_produto>("ProjectMaster.Data.Model.FK_pm_produto_pm_modalidade_bc_icms", "pm_produto");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<pm_produto>("ProjectMaster.Data.Model.FK_pm_produto_pm_modalidade_bc_icms", "pm_produto");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<pm_produto>("ProjectMaster.Data.Model.FK_pm_produto_pm_modalidade_bc_icms", "pm_produto", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<pm_produto>("ProjectMaster.Data.Model.FK_pm_produto_pm_modalidade_bc_icms", "pm_produto", value);
                 }
             }
         }

@@ -6,9 +6,9 @@ namespace ProjectMaster.Data
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ProjectMaster.Data.Model", Name="pm_tributo_icms")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ProjectMaster.Data.Model", Name="pm_tributo_icms")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class pm_tributo_icms : global::System.Data.Objects.DataClasses.EntityObject
+    public class pm_tributo_icms : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -33,7 +33,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 cst
         {
@@ -46,7 +46,7 @@ namespace ProjectMaster.Data
                 if (_cst != value)
                 {
                     ReportPropertyChanging("cst");
-                    _cst = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _cst = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("cst");
                 }
             }
@@ -56,7 +56,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String valor
         {
@@ -67,7 +67,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("valor");
-                _valor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _valor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("valor");
             }
         }
@@ -76,7 +76,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ds_descricao
         {
@@ -87,7 +87,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("ds_descricao");
-                _ds_descricao = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ds_descricao = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ds_descricao");
             }
         }
@@ -104,19 +104,19 @@ namespace ProjectMaster.Data
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "FK_pm_produto_pm_tributo_icms", "pm_produto")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "FK_pm_produto_pm_tributo_icms", "pm_produto")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<pm_produto> pm_produto
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<pm_produto> pm_produto
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<pm_produto>("ProjectMaster.Data.Model.FK_pm_produto_pm_tributo_icms", "pm_produto");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<pm_produto>("ProjectMaster.Data.Model.FK_pm_produto_pm_tributo_icms", "pm_produto");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<pm_produto>("ProjectMaster.Data.Model.FK_pm_produto_pm_tributo_icms", "pm_produto", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<pm_produto>("ProjectMaster.Data.Model.FK_pm_produto_pm_tributo_icms", "pm_produto", value);
                 }
             }
         }
@@ -128,9 +128,9 @@ namespace ProjectMaster.Data
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ProjectMaster.Data.Model", Name="pm_usuario")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ProjectMaster.Data.Model", Name="pm_usuario")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class pm_usuario : global::System.Data.Objects.DataClasses.EntityObject
+    public class pm_usuario : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -165,7 +165,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 id_usuario
         {
@@ -178,7 +178,7 @@ namespace ProjectMaster.Data
                 if (_id_usuario != value)
                 {
                     ReportPropertyChanging("id_usuario");
-                    _id_usuario = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id_usuario = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id_usuario");
                 }
             }
@@ -188,7 +188,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String marca
         {
@@ -199,7 +199,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("marca");
-                _marca = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _marca = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("marca");
             }
         }
@@ -208,7 +208,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String nome
         {
@@ -219,7 +219,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("nome");
-                _nome = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _nome = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("nome");
             }
         }
@@ -228,7 +228,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String usuario
         {
@@ -239,7 +239,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("usuario");
-                _usuario = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _usuario = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("usuario");
             }
         }
@@ -248,7 +248,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String senha
         {
@@ -259,7 +259,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("senha");
-                _senha = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _senha = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("senha");
             }
         }
@@ -268,7 +268,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String email
         {
@@ -279,7 +279,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("email");
-                _email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("email");
             }
         }
@@ -288,7 +288,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime data_cadastro
         {
@@ -299,7 +299,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("data_cadastro");
-                _data_cadastro = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _data_cadastro = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("data_cadastro");
             }
         }
@@ -308,7 +308,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> dt_nascimento
         {
@@ -319,7 +319,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("dt_nascimento");
-                _dt_nascimento = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _dt_nascimento = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("dt_nascimento");
             }
         }
@@ -328,7 +328,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean excluido
         {
@@ -339,7 +339,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("excluido");
-                _excluido = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _excluido = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("excluido");
             }
         }
@@ -348,7 +348,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> id_cargo
         {
@@ -359,7 +359,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("id_cargo");
-                _id_cargo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _id_cargo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("id_cargo");
             }
         }
@@ -368,7 +368,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String dm_status
         {
@@ -379,7 +379,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("dm_status");
-                _dm_status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _dm_status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("dm_status");
             }
         }
@@ -388,7 +388,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String nr_rg
         {
@@ -399,7 +399,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("nr_rg");
-                _nr_rg = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _nr_rg = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("nr_rg");
             }
         }
@@ -408,7 +408,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String nr_cpf
         {
@@ -419,7 +419,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("nr_cpf");
-                _nr_cpf = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _nr_cpf = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("nr_cpf");
             }
         }
@@ -428,7 +428,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String nm_mae
         {
@@ -439,7 +439,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("nm_mae");
-                _nm_mae = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _nm_mae = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("nm_mae");
             }
         }
@@ -448,7 +448,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String nm_pai
         {
@@ -459,7 +459,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("nm_pai");
-                _nm_pai = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _nm_pai = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("nm_pai");
             }
         }
@@ -475,7 +475,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "FK_pm_usuario_pm_cargo", "pm_cargo")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "FK_pm_usuario_pm_cargo", "pm_cargo")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -483,11 +483,11 @@ namespace ProjectMaster.Data
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_cargo>("ProjectMaster.Data.Model.FK_pm_usuario_pm_cargo", "pm_cargo").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_cargo>("ProjectMaster.Data.Model.FK_pm_usuario_pm_cargo", "pm_cargo").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_cargo>("ProjectMaster.Data.Model.FK_pm_usuario_pm_cargo", "pm_cargo").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_cargo>("ProjectMaster.Data.Model.FK_pm_usuario_pm_cargo", "pm_cargo").Value = value;
             }
         }
         /// <summary>
@@ -495,17 +495,17 @@ namespace ProjectMaster.Data
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<pm_cargo> pm_cargoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<pm_cargo> pm_cargoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_cargo>("ProjectMaster.Data.Model.FK_pm_usuario_pm_cargo", "pm_cargo");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pm_cargo>("ProjectMaster.Data.Model.FK_pm_usuario_pm_cargo", "pm_cargo");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<pm_cargo>("ProjectMaster.Data.Model.FK_pm_usuario_pm_cargo", "pm_cargo", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<pm_cargo>("ProjectMaster.Data.Model.FK_pm_usuario_pm_cargo", "pm_cargo", value);
                 }
             }
         }
@@ -516,18 +516,18 @@ namespace ProjectMaster.Data
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "pm_menu_detalhe_permissao", "pm_menu_detalhe")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<pm_menu_detalhe> pm_menu_detalhe
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "pm_menu_detalhe_permissao", "pm_menu_detalhe")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<pm_menu_detalhe> pm_menu_detalhe
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<pm_menu_detalhe>("ProjectMaster.Data.Model.pm_menu_detalhe_permissao", "pm_menu_detalhe");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<pm_menu_detalhe>("ProjectMaster.Data.Model.pm_menu_detalhe_permissao", "pm_menu_detalhe");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<pm_menu_detalhe>("ProjectMaster.Data.Model.pm_menu_detalhe_permissao", "pm_menu_detalhe", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<pm_menu_detalhe>("ProjectMaster.Data.Model.pm_menu_detalhe_permissao", "pm_menu_detalhe", value);
                 }
             }
         }
@@ -538,18 +538,18 @@ namespace ProjectMaster.Data
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "pm_menu_permissao", "pm_menu")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<pm_menu> pm_menu
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "pm_menu_permissao", "pm_menu")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<pm_menu> pm_menu
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<pm_menu>("ProjectMaster.Data.Model.pm_menu_permissao", "pm_menu");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<pm_menu>("ProjectMaster.Data.Model.pm_menu_permissao", "pm_menu");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<pm_menu>("ProjectMaster.Data.Model.pm_menu_permissao", "pm_menu", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<pm_menu>("ProjectMaster.Data.Model.pm_menu_permissao", "pm_menu", value);
                 }
             }
         }
@@ -560,18 +560,18 @@ namespace ProjectMaster.Data
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "pm_usuario_endereco", "pm_endereco")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<pm_endereco> pm_endereco
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "pm_usuario_endereco", "pm_endereco")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<pm_endereco> pm_endereco
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<pm_endereco>("ProjectMaster.Data.Model.pm_usuario_endereco", "pm_endereco");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<pm_endereco>("ProjectMaster.Data.Model.pm_usuario_endereco", "pm_endereco");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<pm_endereco>("ProjectMaster.Data.Model.pm_usuario_endereco", "pm_endereco", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<pm_endereco>("ProjectMaster.Data.Model.pm_usuario_endereco", "pm_endereco", value);
                 }
             }
         }
@@ -582,18 +582,18 @@ namespace ProjectMaster.Data
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "pm_usuario_filial", "pm_filial")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<pm_filial> pm_filial
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ProjectMaster.Data.Model", "pm_usuario_filial", "pm_filial")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<pm_filial> pm_filial
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<pm_filial>("ProjectMaster.Data.Model.pm_usuario_filial", "pm_filial");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<pm_filial>("ProjectMaster.Data.Model.pm_usuario_filial", "pm_filial");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<pm_filial>("ProjectMaster.Data.Model.pm_usuario_filial", "pm_filial", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<pm_filial>("ProjectMaster.Data.Model.pm_usuario_filial", "pm_filial", value);
                 }
             }
         }
@@ -605,9 +605,9 @@ namespace ProjectMaster.Data
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ProjectMaster.Data.Model", Name="sysdiagrams")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ProjectMaster.Data.Model", Name="sysdiagrams")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class sysdiagrams : global::System.Data.Objects.DataClasses.EntityObject
+    public class sysdiagrams : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -632,7 +632,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String name
         {
@@ -643,7 +643,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("name");
-                _name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("name");
             }
         }
@@ -652,7 +652,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 principal_id
         {
@@ -663,7 +663,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("principal_id");
-                _principal_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _principal_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("principal_id");
             }
         }
@@ -672,7 +672,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 diagram_id
         {
@@ -685,7 +685,7 @@ namespace ProjectMaster.Data
                 if (_diagram_id != value)
                 {
                     ReportPropertyChanging("diagram_id");
-                    _diagram_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _diagram_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("diagram_id");
                 }
             }
@@ -695,7 +695,7 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> version
         {
@@ -706,7 +706,7 @@ namespace ProjectMaster.Data
             set
             {
                 ReportPropertyChanging("version");
-                _version = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _version = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("version");
             }
         }
@@ -715,18 +715,18 @@ namespace ProjectMaster.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] definition
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_definition);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_definition);
             }
             set
             {
                 ReportPropertyChanging("definition");
-                _definition = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _definition = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("definition");
             }
         }

@@ -4,7 +4,7 @@
 //------------------------------------------------------------------------------
 
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
