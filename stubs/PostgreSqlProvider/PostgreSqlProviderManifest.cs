@@ -69,27 +69,7 @@ namespace PostgreSqlProvider
                 throw new ArgumentException("The store type '" + name + "' is not a PostgreSQL type of this provider.");
             }
 
-            switch (edmPrimitive.PrimitiveTypeKind)
-            {
-                case PrimitiveTypeKind.String:
-                    return TypeUsage.CreateStringTypeUsage(edmPrimitive, true, false);
-                case PrimitiveTypeKind.Binary:
-                    return TypeUsage.CreateBinaryTypeUsage(edmPrimitive, false);
-                case PrimitiveTypeKind.DateTime:
-                    return TypeUsage.CreateDateTimeTypeUsage(edmPrimitive, GetByteFacet(storeType, DbProviderManifest.PrecisionFacetName));
-                case PrimitiveTypeKind.Decimal:
-                    {
-                        byte? precision = GetByteFacet(storeType, DbProviderManifest.PrecisionFacetName);
-                        byte? scale = GetByteFacet(storeType, DbProviderManifest.ScaleFacetName);
-                        if (precision.HasValue)
-                        {
-                            return TypeUsage.CreateDecimalTypeUsage(edmPrimitive, precision.Value, scale ?? 0);
-                        }
-                        return TypeUsage.CreateDecimalTypeUsage(edmPrimitive);
-                    }
-                default:
-                    return TypeUsage.CreateDefaultTypeUsage(edmPrimitive);
-            }
+            return CreateTypeUsage(edmPrimitive, storeType);
         }
 
         public override TypeUsage GetStoreType(TypeUsage edmType)
@@ -112,27 +92,7 @@ namespace PostgreSqlProvider
                 throw new NotSupportedException("No PostgreSQL type of this provider for the EDM type " + edmPrimitive.PrimitiveTypeKind + ".");
             }
 
-            switch (edmPrimitive.PrimitiveTypeKind)
-            {
-                case PrimitiveTypeKind.String:
-                    return TypeUsage.CreateStringTypeUsage(storePrimitive, true, false);
-                case PrimitiveTypeKind.Binary:
-                    return TypeUsage.CreateBinaryTypeUsage(storePrimitive, false);
-                case PrimitiveTypeKind.DateTime:
-                    return TypeUsage.CreateDateTimeTypeUsage(storePrimitive, GetByteFacet(edmType, DbProviderManifest.PrecisionFacetName));
-                case PrimitiveTypeKind.Decimal:
-                    {
-                        byte? precision = GetByteFacet(edmType, DbProviderManifest.PrecisionFacetName);
-                        byte? scale = GetByteFacet(edmType, DbProviderManifest.ScaleFacetName);
-                        if (precision.HasValue)
-                        {
-                            return TypeUsage.CreateDecimalTypeUsage(storePrimitive, precision.Value, scale ?? 0);
-                        }
-                        return TypeUsage.CreateDecimalTypeUsage(storePrimitive);
-                    }
-                default:
-                    return TypeUsage.CreateDefaultTypeUsage(storePrimitive);
-            }
+            return CreateTypeUsage(storePrimitive, edmType);
         }
 
         protected override XmlReader GetDbInformation(string informationType)
@@ -143,6 +103,34 @@ namespace PostgreSqlProvider
         #endregion
 
         #region Helpers
+
+        /// <summary>
+        /// A usage of the primitive type with the facets of <paramref name="facets"/> that it takes.
+        /// </summary>
+        private static TypeUsage CreateTypeUsage(PrimitiveType primitive, TypeUsage facets)
+        {
+            switch (primitive.PrimitiveTypeKind)
+            {
+                case PrimitiveTypeKind.String:
+                    return TypeUsage.CreateStringTypeUsage(primitive, true, false);
+                case PrimitiveTypeKind.Binary:
+                    return TypeUsage.CreateBinaryTypeUsage(primitive, false);
+                case PrimitiveTypeKind.DateTime:
+                    return TypeUsage.CreateDateTimeTypeUsage(primitive, GetByteFacet(facets, DbProviderManifest.PrecisionFacetName));
+                case PrimitiveTypeKind.Decimal:
+                    {
+                        byte? precision = GetByteFacet(facets, DbProviderManifest.PrecisionFacetName);
+                        byte? scale = GetByteFacet(facets, DbProviderManifest.ScaleFacetName);
+                        if (precision.HasValue)
+                        {
+                            return TypeUsage.CreateDecimalTypeUsage(primitive, precision.Value, scale ?? 0);
+                        }
+                        return TypeUsage.CreateDecimalTypeUsage(primitive);
+                    }
+                default:
+                    return TypeUsage.CreateDefaultTypeUsage(primitive);
+            }
+        }
 
         private static XmlReader LoadManifest()
         {
