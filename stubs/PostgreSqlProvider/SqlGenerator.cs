@@ -258,33 +258,17 @@ namespace PostgreSqlProvider
 
         private string Limit(DbLimitExpression limit)
         {
-            string from;
-            string columns;
-            string orderBy = string.Empty;
-            string offset = string.Empty;
-            var sort = limit.Argument as DbSortExpression;
-            var skip = limit.Argument as DbSkipExpression;
-            if (sort != null)
+            // A Sort or Skip directly under the Limit is the same SELECT, so its order holds.
+            if (limit.Argument is DbSortExpression || limit.Argument is DbSkipExpression)
             {
-                from = From(sort.Input);
-                columns = PassThrough(sort.Input);
-                orderBy = OrderBy(sort.SortOrder);
-            }
-            else if (skip != null)
-            {
-                from = From(skip.Input);
-                columns = PassThrough(skip.Input);
-                orderBy = OrderBy(skip.SortOrder);
-                offset = " OFFSET " + Scalar(skip.Count);
-            }
-            else
-            {
-                string alias;
-                from = From(limit.Argument, out alias);
-                columns = SelectList(ElementLeaves(limit), VariableColumns(alias, ElementType(limit)));
+                return Relational(limit.Argument) + " LIMIT " + Scalar(limit.Limit);
             }
 
-            return "SELECT " + columns + " FROM " + from + orderBy + offset + " LIMIT " + Scalar(limit.Limit);
+            string alias;
+            string from = From(limit.Argument, out alias);
+            return "SELECT " + SelectList(ElementLeaves(limit), VariableColumns(alias, ElementType(limit)))
+                + " FROM " + from
+                + " LIMIT " + Scalar(limit.Limit);
         }
 
         private static bool TryGetOrder(DbExpression input, out string sortVariable, out IList<DbSortClause> sortOrder)
