@@ -8,7 +8,9 @@
 // property chain rooted at a variable renders as "var"."path". A Sort directly under a
 // Project, Limit or Skip goes into that same SELECT's ORDER BY, and a Project over an
 // ordered Limit or Skip repeats its keys, so the order reaches the reader. Constants
-// become parameters; untyped NULLs are cast to their store type.
+// become parameters; untyped NULLs are cast to their store type. Aggregates, arithmetic
+// and the canonical functions render only in the forms that Aggregate, Scalar and
+// Function list; any other throws NotSupportedException.
 
 namespace PostgreSqlProvider
 {
@@ -389,6 +391,12 @@ namespace PostgreSqlProvider
                 case "BigCount":
                     name = "count";
                     break;
+                case "Sum":
+                case "Min":
+                case "Max":
+                case "Avg":
+                    name = function.Name.ToLowerInvariant();
+                    break;
                 default:
                     throw new NotSupportedException("The PostgreSQL provider does not support the aggregate " + function.FullName + ".");
             }
@@ -576,6 +584,18 @@ namespace PostgreSqlProvider
                     return Binary((DbBinaryExpression)e, "AND");
                 case DbExpressionKind.Or:
                     return Binary((DbBinaryExpression)e, "OR");
+                case DbExpressionKind.Plus:
+                    return Binary((DbArithmeticExpression)e, "+");
+                case DbExpressionKind.Minus:
+                    return Binary((DbArithmeticExpression)e, "-");
+                case DbExpressionKind.Multiply:
+                    return Binary((DbArithmeticExpression)e, "*");
+                case DbExpressionKind.Divide:
+                    return Binary((DbArithmeticExpression)e, "/");
+                case DbExpressionKind.Modulo:
+                    return Binary((DbArithmeticExpression)e, "%");
+                case DbExpressionKind.UnaryMinus:
+                    return "(-" + Scalar(((DbArithmeticExpression)e).Arguments[0]) + ")";
                 case DbExpressionKind.Not:
                     return "(NOT " + Scalar(((DbNotExpression)e).Argument) + ")";
                 case DbExpressionKind.IsNull:
@@ -610,7 +630,17 @@ namespace PostgreSqlProvider
 
         private string Binary(DbBinaryExpression e, string op)
         {
-            return "(" + Scalar(e.Left) + " " + op + " " + Scalar(e.Right) + ")";
+            return Binary(e.Left, e.Right, op);
+        }
+
+        private string Binary(DbArithmeticExpression e, string op)
+        {
+            return Binary(e.Arguments[0], e.Arguments[1], op);
+        }
+
+        private string Binary(DbExpression left, DbExpression right, string op)
+        {
+            return "(" + Scalar(left) + " " + op + " " + Scalar(right) + ")";
         }
 
         /// <summary>
@@ -624,6 +654,31 @@ namespace PostgreSqlProvider
             {
                 case "IndexOf":
                     return "strpos(" + args[1] + ", " + args[0] + ")";
+                case "Concat":
+                    return "(" + args[0] + " || " + args[1] + ")";
+                case "Reverse":
+                case "Length":
+                case "LTrim":
+                case "RTrim":
+                    return function.Name.ToLowerInvariant() + "(" + args[0] + ")";
+                case "ToUpper":
+                    return "upper(" + args[0] + ")";
+                case "ToLower":
+                    return "lower(" + args[0] + ")";
+                case "Trim":
+                    return "btrim(" + args[0] + ")";
+                case "Substring":
+                    return "substr(" + string.Join(", ", args) + ")";
+                case "Year":
+                case "Month":
+                case "Day":
+                case "Hour":
+                case "Minute":
+                case "Second":
+                    // extract gives numeric with the fraction of a second; the EDM result is whole.
+                    return "CAST(floor(extract(" + function.Name.ToUpperInvariant() + " FROM " + args[0] + ")) AS " + StoreTypeName(e.ResultType) + ")";
+                case "CurrentDateTime":
+                    return "LOCALTIMESTAMP";
                 default:
                     throw new NotSupportedException("The PostgreSQL provider does not support the function " + function.FullName + ".");
             }

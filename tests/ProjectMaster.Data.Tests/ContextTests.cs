@@ -63,6 +63,9 @@ namespace ProjectMaster.Data.Tests
                 Assert.Equal(4, context.pm_pais.Count(p => p.nr_codigo != null));
                 Assert.True(context.pm_pais.Any(p => p.nr_codigo == 7));
                 Assert.False(context.pm_pais.Any(p => p.nr_codigo > 9));
+                Assert.Equal((short?)7, context.pm_pais.Max(p => p.nr_codigo));
+                Assert.Equal(2, context.pm_pais.Count(p => p.nr_codigo * 2 - 1 > 10));
+                Assert.Equal("Bolivia", context.pm_pais.Single(p => p.nm_nome.EndsWith("ia")).nm_nome);
             }
         }
     }
