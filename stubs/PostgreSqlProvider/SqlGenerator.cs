@@ -616,7 +616,15 @@ namespace PostgreSqlProvider
                         return sql.ToString();
                     }
                 case DbExpressionKind.Cast:
-                    return "CAST(" + Scalar(((DbCastExpression)e).Argument) + " AS " + StoreTypeName(e.ResultType) + ")";
+                    {
+                        // PostgreSQL rounds a numeric cast to an integer type; C# cuts the fraction off.
+                        var argument = ((DbCastExpression)e).Argument;
+                        var target = PrimitiveKind(e.ResultType);
+                        bool truncate = PrimitiveKind(argument.ResultType) == PrimitiveTypeKind.Decimal
+                            && (target == PrimitiveTypeKind.Int16 || target == PrimitiveTypeKind.Int32 || target == PrimitiveTypeKind.Int64);
+                        string value = Scalar(argument);
+                        return "CAST(" + (truncate ? "trunc(" + value + ")" : value) + " AS " + StoreTypeName(e.ResultType) + ")";
+                    }
                 case DbExpressionKind.Function:
                     return Function((DbFunctionExpression)e);
                 case DbExpressionKind.IsEmpty:

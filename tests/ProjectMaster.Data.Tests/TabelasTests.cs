@@ -62,6 +62,7 @@ namespace ProjectMaster.Data.Tests
                 var cotacoes = context.pm_tipo_moeda.Single().pm_moeda.OrderBy(m => m.dt_cotacao).ToList();
                 Assert.Equal(new[] { new DateTime(2024, 1, 2), new DateTime(2024, 1, 3, 17, 0, 0) }, cotacoes.Select(m => m.dt_cotacao));
                 Assert.Equal(new[] { 4.8521m, 4.9107m }, cotacoes.Select(m => m.nr_valor));
+                Assert.Equal(new[] { 1, 4, 4 }, context.pm_moeda.OrderBy(m => m.nr_valor).Select(m => (int)m.nr_valor).ToArray());
                 Assert.Null(context.pm_moeda.Single(m => m.id_tipo_moeda == null).pm_tipo_moeda);
             }
         }
