@@ -136,16 +136,16 @@ namespace ProjectMaster.Data
 			}
 			set
 			{
-				Onapelido_pessoaChanging(value);
+				OnapelidoChanging(value);
 				ReportPropertyChanging("apelido");
 				_apelido = StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("apelido");
-				Onapelido_pessoaChanged();
+				OnapelidoChanged();
 			}
 		}
 		private global::System.String _apelido;
-		partial void Onapelido_pessoaChanging(global::System.String value);
-		partial void Onapelido_pessoaChanged();
+		partial void OnapelidoChanging(global::System.String value);
+		partial void OnapelidoChanged();
 	
 		/// <summary>
 		/// No Metadoc comments were found for this property.
