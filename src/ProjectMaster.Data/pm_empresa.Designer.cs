@@ -11,7 +11,7 @@ namespace ProjectMaster.Data
 	#region Entities
 	#region pm_empresa
 	/// <summary>
-	/// No Metadoc comments were found for this object.
+	/// No Metadata Documentation available.
 	/// </summary>
 	[EdmEntityTypeAttribute(NamespaceName="ProjectMaster.Data.Model", Name="pm_empresa")]
 	[Serializable()]
@@ -49,7 +49,7 @@ namespace ProjectMaster.Data
 		#region Primitive Properties
 		
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[DataMemberAttribute()]
@@ -76,7 +76,7 @@ namespace ProjectMaster.Data
 		partial void Onid_empresaChanged();
 	
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[DataMemberAttribute()]
@@ -100,7 +100,7 @@ namespace ProjectMaster.Data
 		partial void Onid_fiscal_cnae_priChanged();
 	
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[DataMemberAttribute()]
@@ -124,7 +124,7 @@ namespace ProjectMaster.Data
 		partial void Onid_fiscal_cnae_secChanged();
 	
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[DataMemberAttribute()]
@@ -148,7 +148,7 @@ namespace ProjectMaster.Data
 		partial void OnapelidoChanged();
 	
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[DataMemberAttribute()]
@@ -172,7 +172,7 @@ namespace ProjectMaster.Data
 		partial void Ondata_cadastroChanged();
 	
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[DataMemberAttribute()]
@@ -196,7 +196,7 @@ namespace ProjectMaster.Data
 		partial void Ontipo_pessoaChanged();
 	
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[DataMemberAttribute()]
@@ -220,7 +220,7 @@ namespace ProjectMaster.Data
 		partial void OncrtChanged();
 	
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[DataMemberAttribute()]
@@ -244,7 +244,7 @@ namespace ProjectMaster.Data
 		partial void Onrazao_socialChanged();
 	
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[DataMemberAttribute()]
@@ -268,7 +268,7 @@ namespace ProjectMaster.Data
 		partial void Onnome_fantasiaChanged();
 	
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[DataMemberAttribute()]
@@ -292,7 +292,7 @@ namespace ProjectMaster.Data
 		partial void OncnpjChanged();
 	
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[DataMemberAttribute()]
@@ -316,7 +316,7 @@ namespace ProjectMaster.Data
 		partial void Oni_estadualChanged();
 	
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[DataMemberAttribute()]
@@ -340,7 +340,7 @@ namespace ProjectMaster.Data
 		partial void Oni_municipalChanged();
 	
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[DataMemberAttribute()]
@@ -364,7 +364,7 @@ namespace ProjectMaster.Data
 		partial void OntelefoneChanged();
 	
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[DataMemberAttribute()]
@@ -388,7 +388,7 @@ namespace ProjectMaster.Data
 		partial void OnfaxChanged();
 	
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[DataMemberAttribute()]
@@ -412,7 +412,7 @@ namespace ProjectMaster.Data
 		partial void OnemailChanged();
 	
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[DataMemberAttribute()]
@@ -440,7 +440,7 @@ namespace ProjectMaster.Data
 		#region Navigation Properties
 		
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[XmlIgnoreAttribute()]
 		[SoapIgnoreAttribute()]
@@ -752,7 +752,7 @@ namespace ProjectMaster.Data
 		#region Navigation Properties
 		
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[XmlIgnoreAttribute()]
 		[SoapIgnoreAttribute()]
@@ -774,7 +774,7 @@ namespace ProjectMaster.Data
 		}
 		
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[XmlIgnoreAttribute()]
 		[SoapIgnoreAttribute()]
@@ -796,7 +796,7 @@ namespace ProjectMaster.Data
 		}
 		
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[XmlIgnoreAttribute()]
 		[SoapIgnoreAttribute()]
@@ -814,7 +814,7 @@ namespace ProjectMaster.Data
 			}
 		}
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[BrowsableAttribute(false)]
 		[DataMemberAttribute()]
@@ -839,7 +839,7 @@ namespace ProjectMaster.Data
 	#endregion
 	#region pm_enquadramento_ipi
 	/// <summary>
-	/// No Metadoc comments were found for this object.
+	/// No Metadata Documentation available.
 	/// </summary>
 	[EdmEntityTypeAttribute(NamespaceName="ProjectMaster.Data.Model", Name="pm_enquadramento_ipi")]
 	[Serializable()]
@@ -865,7 +865,7 @@ namespace ProjectMaster.Data
 		#region Primitive Properties
 		
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[DataMemberAttribute()]
@@ -892,7 +892,7 @@ namespace ProjectMaster.Data
 		partial void OncenqChanged();
 	
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[DataMemberAttribute()]
@@ -920,7 +920,7 @@ namespace ProjectMaster.Data
 		#region Navigation Properties
 		
 		/// <summary>
-		/// No Metadoc comments were found for this property.
+		/// No Metadata Documentation available.
 		/// </summary>
 		[XmlIgnoreAttribute()]
 		[SoapIgnoreAttribute()]
